@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using Plugin.Extension;
 using Serilog;
 using Serilog.Events;
 using Xunit;
