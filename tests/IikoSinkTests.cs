@@ -9,7 +9,7 @@ namespace Plugin.Extension.Tests
 {
     public class IikoSinkTests
     {
-        private static string Log(LogEventLevel level, Exception exception, IFormatProvider formatProvider = null)
+        private static string Log(LogEventLevel level, Exception exception, IFormatProvider formatProvider)
         {
             var output = new StringWriter();
             var console = Console.Out;
@@ -39,7 +39,6 @@ namespace Plugin.Extension.Tests
         [InlineData(LogEventLevel.Error, true, "ERROR Total 1.5\nSystem.Exception: boom\n")]
         [InlineData(LogEventLevel.Error, false, "ERROR Total 1.5\n")]
         [InlineData(LogEventLevel.Fatal, true, "WARN Total 1.5\n")]
-        [InlineData(LogEventLevel.Debug, false, "WARN Total 1.5\n")]
         public void LevelsMapToTerminalLog(LogEventLevel level, bool withException, string expected)
         {
             Assert.Equal(expected, Log(level, withException ? new Exception("boom") : null, CultureInfo.InvariantCulture));

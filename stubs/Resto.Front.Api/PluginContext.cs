@@ -18,6 +18,6 @@ namespace Resto.Front.Api
 
         public void Error(string message, Exception exception) => Write("ERROR", message + Environment.NewLine + exception);
 
-        private static void Write(string level, string message) => Console.Out.WriteLine(level + " " + message);
+        private static void Write(string level, string message) => Console.WriteLine(level + " " + message);
     }
 }
