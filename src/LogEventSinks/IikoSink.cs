@@ -1,7 +1,5 @@
 using System;
 using Resto.Front.Api;
-using Plugin.Extension;
-using Serilog;
 using Serilog.Core;
 using Serilog.Events;
 
